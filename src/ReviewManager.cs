@@ -1,5 +1,5 @@
 /*
- * Both methods have empty bodies, so calling ReviewMana has no effect.
+ * The review button: ReviewMana asks the app store for a review. Start has an empty body.
  */
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -16,6 +16,6 @@ public class ReviewManager : MonoBehaviour
 
     public void ReviewMana()
     {
-
+        UnityEngine.iOS.Device.RequestStoreReview();
     }
 }
