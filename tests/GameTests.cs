@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using Start;
 using Xunit;
@@ -39,9 +38,7 @@ namespace Sea.Tests
         [InlineData("PushButtonEndNise", "N")]
         public void The_ending_shows_its_pictures_one_after_another(string button, string suffix)
         {
-            List<string> printed = null;
-
-            float seconds = Seconds(() => printed = Tap("Owari." + button));
+            var (printed, seconds) = Timed(() => Tap("Owari." + button));
 
             Assert.Equal(new[] { $"EWhite{suffix} shown", "BlackD shown", "BlackU shown", "SoundOp hidden", "EndSound shown" }, printed.Take(5));
             string[] pictures = { "EOne", "ETwo", "EThree", "EFour", "EFive", "ESix", "ESeven", "EEight", "ENine", "NextB" };

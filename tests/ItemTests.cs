@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using Xunit;
 
@@ -145,9 +144,8 @@ namespace Sea.Tests
             string setup, string item, string shown, string hidden, string later, float delay, string panel)
         {
             TapItem(setup);
-            List<string> printed = null;
 
-            float seconds = Seconds(() => printed = TapItem(item + "Set"));
+            var (printed, seconds) = Timed(() => TapItem(item + "Set"));
 
             Assert.True(Flag($"doesHave{item}On"));
             Assert.False(Flag("doesHave" + item));

@@ -61,9 +61,8 @@ namespace Sea.Tests
         public void The_window_lock_opens_at_1_0_1_0_1_0_and_the_door_after_a_moment()
         {
             Tap("other.PushButtonMadoH");
-            List<string> printed = null;
 
-            float seconds = Seconds(() => printed = Press("WinQuiz", 1, 0, 1, 0, 1));
+            var (printed, seconds) = Timed(() => Press("WinQuiz", 1, 0, 1, 0, 1));
 
             Assert.Equal("WinQuiz.buttonPicture[1]", Picture("WinQuiz.buttonLamp[4]"));
             Assert.Equal("(0, -12000, 0)", Panel);

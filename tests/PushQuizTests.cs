@@ -56,9 +56,9 @@ namespace Sea.Tests
         [InlineData("KaiR", "se2")]
         public void A_puzzle_button_flashes_for_a_moment(string button, string sound)
         {
-            float seconds = Seconds(() => Assert.Equal(
-                new[] { button + " shown", "sound PushQuiz." + sound, button + " hidden" }, Tap("PushQuiz.PushButton" + button)));
+            var (printed, seconds) = Timed(() => Tap("PushQuiz.PushButton" + button));
 
+            Assert.Equal(new[] { button + " shown", "sound PushQuiz." + sound, button + " hidden" }, printed);
             Assert.Equal(0.3f, seconds, 3);
         }
 
@@ -69,10 +69,11 @@ namespace Sea.Tests
         [InlineData("LeftDownQF", "Left", "QF")]
         public void A_binocular_button_swaps_up_and_down_for_a_moment(string button, string side, string copy)
         {
-            float seconds = Seconds(() => Assert.Equal(
-                new[] { $"{side}Down{copy} shown", $"{side}Up{copy} hidden", "sound PushQuiz.se", $"{side}Down{copy} hidden", $"{side}Up{copy} shown" },
-                Tap("PushQuiz.PushButton" + button)));
+            var (printed, seconds) = Timed(() => Tap("PushQuiz.PushButton" + button));
 
+            Assert.Equal(
+                new[] { $"{side}Down{copy} shown", $"{side}Up{copy} hidden", "sound PushQuiz.se", $"{side}Down{copy} hidden", $"{side}Up{copy} shown" },
+                printed);
             Assert.Equal(0.3f, seconds, 3);
         }
 

@@ -80,12 +80,12 @@ namespace Sea.Tests
                 Assert.False(Game.Objects[name].activeSelf, name + " should be hidden");
         }
 
-        /// <summary>How many seconds the engine's clock ran on during the taps.</summary>
-        protected static float Seconds(Action taps)
+        /// <summary>What the taps printed, and how many seconds the engine's clock ran on meanwhile.</summary>
+        protected static (List<string> printed, float seconds) Timed(Func<List<string>> taps)
         {
             float before = Time.time;
-            taps();
-            return Time.time - before;
+            List<string> printed = taps();
+            return (printed, Time.time - before);
         }
     }
 }
