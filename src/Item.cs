@@ -2275,6 +2275,7 @@ public class Item : MonoBehaviour
             HiyokoOn.SetActive(true);
             HitodeQuiz.SetActive(true);
             EsaI.SetActive(false);
+            doesHaveEsa = false;
             EsaEmp.SetActive(true);
             MoriI.SetActive(false);
             MoriL.SetActive(true);
@@ -2711,6 +2712,7 @@ public class Item : MonoBehaviour
             DogOrei.SetActive(true);
             HarisenEmp.SetActive(true);
             HariI.SetActive(false);
+            doesHaveHari = false;
             TuriI.SetActive(false);
             TuriL.SetActive(true);
             BoneOp.SetActive(true);

@@ -212,6 +212,10 @@ namespace Sea.Tests
             TapItem("Key KeyS KeySet KeyOnSave");
             AssertShown("ClearRev FrontClear ClearDoor NoteOn");
             AssertHidden("KeyI KeyHint MatchI");
+
+            TapItem("Mori MoriS MoriSet EsaS EsaSet Turi TuriS TuriSet HariS HariSet");
+            TapItem("MoriOnSave EsaOnSave TuriOnSave HariOnSave");
+            Assert.Empty(TapItem("EsaS HariS"));
         }
     }
 }
