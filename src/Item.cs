@@ -470,7 +470,7 @@ public class Item : MonoBehaviour
 
     void Start()
     {
-        wallNo = 1;
+        wallNo = WallFront;
        
 		///
 		/// Enpitu
