@@ -37,9 +37,9 @@ public class WinQuiz : MonoBehaviour {
 	public GameObject IrukaCen;
 	public GameObject BrickTanCen;
 
-	//Constatns int.
-	public const int Color_C = (int)0;
-	public const int Color_O = (int)1;
+	//Constants int.
+	public const int Color_C = 0;
+	public const int Color_O = 1;
 
 	/// <summary>
 	/// Each lamp's state, 0 or 1, at the same index as buttonLamp.
@@ -101,9 +101,9 @@ public class WinQuiz : MonoBehaviour {
 
 	private void ChangeButtonColor(int buttonNo)
 	{
-		// Increment then wrap past 1, so 0 becomes 1 and 1 becomes 0.
+		// Increment then wrap past Color_O, so 0 becomes 1 and 1 becomes 0.
 		buttonColor[buttonNo]++;
-		if(buttonColor[buttonNo]>1){
+		if(buttonColor[buttonNo]>Color_O){
 			buttonColor[buttonNo]=Color_C;
 		}
 		buttonLamp[buttonNo].GetComponent<Image>().sprite = buttonPicture[buttonColor[buttonNo]];
