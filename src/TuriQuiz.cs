@@ -66,7 +66,7 @@ public class TuriQuiz : MonoBehaviour
         //もし値が一定を越えた場合は０にする
         if (buttonColor[buttonNo] > Color_LD)
         {
-            // Same wrap as before: the value 3 resets to 0, so a lamp pressed three times returns
+            // Wraps after Color_LD: the value 3 resets to 0, so a lamp pressed three times returns
             // to its starting colour.
             buttonColor[buttonNo] = Color_Y;
         }
